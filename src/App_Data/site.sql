@@ -1,0 +1,1 @@
+create table DB_topic(pic text, picurl text, visible boolean, topicorder int);

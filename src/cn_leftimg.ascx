@@ -1,0 +1,1 @@
+<%@ Control Language="C#" CodeFile="cn_leftimg.ascx.cs" Inherits="cn_leftimg" %><%=topic%>
