@@ -16,7 +16,7 @@ public partial class cn_leftimg : System.Web.UI.UserControl
         if (!IsPostBack)
         {
             string mysql = "select pic,picurl from DB_topic where visible=true order by topicorder asc";
-            DataTable dt = access.GreatDs(mysql).Tables[0];
+            DataTable dt = access.CreateDs(mysql).Tables[0];
             if (dt.Rows.Count > 0)
             {
                 foreach (DataRow dr in dt.Rows)

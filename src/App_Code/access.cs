@@ -3,7 +3,7 @@ using Mono.Data.Sqlite;
 
 public class access
 {
-    public static DataSet GreatDs(string sql)
+    public static DataSet CreateDs(string sql)
     {
         DataSet ds = new DataSet();
         new SqliteDataAdapter(sql, "Data Source=|DataDirectory|site.db").Fill(ds);
